@@ -1,4 +1,5 @@
 using UnityEngine;
+using ApplicationManager;
 
 /// <summary>
 /// 标题的各个按钮的响应
@@ -10,7 +11,7 @@ public class TitelButtenScript : MonoBehaviour {
 	}
 	public void ClickLoadGameButten()
 	{
-
+		gameObject.AddComponent<SQLBDream> ().BDreamReader ();
 	}
 	public void ClickAboutButten()
 	{
@@ -23,6 +24,7 @@ public class TitelButtenScript : MonoBehaviour {
 	}
 	public void ClickTuiChuButten(){
 		Application.LoadLevel ("MenuScene");
+		SQLManager.GetInstance ().ExecuteInsert ();
 	}
 	public void ClickGoScene1Butten(){
 		Application.LoadLevel ("GameScene1");
