@@ -20,11 +20,27 @@ public class SaveTests
 		Assert.Equal ("MenuScene", player.level);
 		Assert.Equal (true, SQLManager.GetInstance ().ExecuteSelect () ["dyugu"]);
 
+		player.Click ("NewGame.ClickNewGame");
+		player.Click ("TitelButtenScript.ClickLoadGameButten");
+		Assert.Equal ("GameScene1", player.level);
+		Assert.Contains ("cdyugu", player.Active ());
+
 		GameManager.gm_dic.Clear ();
 		Player next = new Player ();
 		next.Click ("TitelButtenScript.ClickLoadGameButten");
 		Assert.Equal ("GameScene1", next.level);
 		Assert.Contains ("cdyugu", next.Active ());
+	}
+
+	[Fact]
+	public void TitleNewGameThenExitSaves ()
+	{
+		GameManager.gm_dic.Clear ();
+		Player next = new Player ();
+		next.Click ("TitelButtenScript.ClickNewGameButten");
+		next.Click ("GameScene1.ClickCyugu");
+		next.Click ("TitelButtenScript.ClickTuiChuButten");
+		Assert.Equal (true, SQLManager.GetInstance ().ExecuteSelect () ["dyugu"]);
 	}
 
 	[Fact]

@@ -14,12 +14,17 @@ namespace AssemblyCSharp
 		static public Dictionary<string,bool> gm_dic=new Dictionary<string, bool>(); 
 		static public bool BoolForKey(string k)
 		{
-			return gm_dic [k];
+			if (gm_dic.ContainsKey (k)) {
+				return gm_dic [k];
+			}
+			return false;
 		}
 		static public void SetForKey(string k, bool v)
 		{
 			if (gm_dic.ContainsKey (k) == false) {
 				gm_dic.Add (k, v);
+			} else {
+				gm_dic [k] = v;
 			}
 		}
 
